@@ -1,0 +1,124 @@
+using System.IO;
+
+namespace RegCV
+{
+    /// <summary>
+    /// Parses a certificate-list CSV into globalVar.listCV. Line 0 is the participant code, line 1
+    /// the database export date, and every later line is one certificate; the whole file is read in
+    /// the constructor.
+    /// </summary>
+    internal class informCV
+    {
+        public informCV(string strFileName)
+        {
+            var linieCitita_iN = 0;
+            var strParts = new string[50];
+            var strLinieCitita = string.Empty;
+            // One struct instance is reused for every row. Each field is reassigned before Add, so
+            // any field a row leaves unset keeps the previous row's value.
+            var globalVar_tagListCV = new globalVar._tagListCV();
+
+            using (var srInFile = new StreamReader(strFileName))
+            {
+                while (!srInFile.EndOfStream)
+                {
+                    strLinieCitita = srInFile.ReadLine();
+
+                    // Atentie: se stie ce este pe fiecare linie, nu se mai verifica valoarea de pe pozitia 0
+                    if (linieCitita_iN == 0) globalVar.codParticipant = strLinieCitita;
+                    if (linieCitita_iN == 1) globalVar.dataExportBD = strLinieCitita;
+
+                    // Incepand cu linia a 3-a (la zero) se inregistreaza datele din fisier in vector
+                    if (linieCitita_iN >= 2)
+                    {
+                        // Each data row needs at least six comma-separated fields (code, status,
+                        // expiry, quota, owner, transfer date); a shorter row throws
+                        // IndexOutOfRange, and that is not caught here.
+                        strParts = strLinieCitita.Split(',');
+
+                        globalVar_tagListCV.szCodCertificat = strParts[0].ToCharArray();
+
+                        globalVar_tagListCV.szDataexp = strParts[2].ToCharArray();
+
+                        try
+                        {
+                            // Status is a 1-based index into cvStatus, so "1" maps to cvStatus[0].
+                            // A non-numeric or out-of-range value falls through to the padded
+                            // "N/A" string.
+                            globalVar_tagListCV.szStare = globalVar.cvStatus[System.Convert.ToInt16(strParts[1]) - 1].ToCharArray();
+                        }
+                        catch
+                        {
+                            globalVar_tagListCV.szStare = "     N/A     ".ToCharArray();
+                        }
+
+                        // Quota looks like "7/2023": a prefix of 1-4 gives T1-T4, and 7 gives AN,
+                        // followed by the next four characters. Another prefix leaves szInfo_cota
+                        // with the previous row's value. Fewer than four characters after the
+                        // slash throw.
+                        if (System.Linq.Enumerable.Contains(strParts[3], '/'))
+                        {
+                            if (strParts[3].Substring(0, 2) == "7/")
+                            {
+                                globalVar_tagListCV.szInfo_cota = ("AN-" + strParts[3].Substring(2, 4)).ToCharArray();
+                            }
+
+                            if (strParts[3].Substring(0, 2) == "1/")
+                            {
+                                globalVar_tagListCV.szInfo_cota = ("T1-" + strParts[3].Substring(2, 4)).ToCharArray();
+                            }
+
+                            if (strParts[3].Substring(0, 2) == "2/")
+                            {
+                                globalVar_tagListCV.szInfo_cota = ("T2-" + strParts[3].Substring(2, 4)).ToCharArray();
+                            }
+
+                            if (strParts[3].Substring(0, 2) == "3/")
+                            {
+                                globalVar_tagListCV.szInfo_cota = ("T3-" + strParts[3].Substring(2, 4)).ToCharArray();
+                            }
+
+                            if (strParts[3].Substring(0, 2) == "4/")
+                            {
+                                globalVar_tagListCV.szInfo_cota = ("T4-" + strParts[3].Substring(2, 4)).ToCharArray();
+                            }
+                        }
+                        else
+                        {
+                            globalVar_tagListCV.szInfo_cota = "N/A".ToCharArray();
+                        }
+
+                        // Split never yields null, so the blank check is what matters; it matches
+                        // exactly one space and nothing else.
+                        if (strParts[4] == " " || strParts[4] == null)
+                        {
+                            globalVar_tagListCV.szProprietar = "N/A".ToCharArray();
+                        }
+                        else
+                        {
+                            globalVar_tagListCV.szProprietar = strParts[4].ToCharArray();
+                        }
+
+                        if (strParts[5] == " " || strParts[5] == null)
+                        {
+                            globalVar_tagListCV.szDatatransf = "N/A".ToCharArray();
+                        }
+                        else
+                        {
+                            globalVar_tagListCV.szDatatransf = strParts[5].ToCharArray();
+                        }
+
+                        globalVar.listCV.Add(globalVar_tagListCV);
+                    }
+
+                    // The counter advances for header lines too, so the DoEvents cadence counts
+                    // every line read, not only certificates.
+                    linieCitita_iN++;
+
+                    // Incarca data in GUI (pentru ca fisierul poate contine several milioane de linii)
+                    if (linieCitita_iN % 10000 == 0) { System.Windows.Forms.Application.DoEvents(); }
+                }
+            }
+        }
+    }
+}
