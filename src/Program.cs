@@ -1,7 +1,20 @@
+using System;
 using System.IO;
+using System.Windows.Forms;
 
 namespace RegCV
 {
+    static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new RegCV());
+        }
+    }
+
     /// <summary>
     /// Parses a certificate-list CSV into globalVar.listCV. Line 0 is the participant code, line 1
     /// the database export date, and every later line is one certificate; the whole file is read in
