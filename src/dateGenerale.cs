@@ -16,6 +16,7 @@ namespace RegCV
         private IContainer components;
         private TextBox textBox_InfoDg;
         private Label copyrightLabel;
+        private Button buttonInfoDg_Continua;
 
         public dateGenerale(string strFileName)
         {
@@ -126,6 +127,7 @@ namespace RegCV
         {
             this.textBox_InfoDg = new TextBox();
             this.copyrightLabel = new Label();
+            this.buttonInfoDg_Continua = new Button();
             this.SuspendLayout();
             // 
             // textBox_InfoDg
@@ -151,11 +153,24 @@ namespace RegCV
             this.copyrightLabel.TabIndex = 2;
             this.copyrightLabel.Text = "(c) BELNEZO SA ...";
             // 
+            // buttonInfoDg_Continua
+            // 
+            this.buttonInfoDg_Continua.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+            this.buttonInfoDg_Continua.Location = new Point(366, 308);
+            this.buttonInfoDg_Continua.Name = "buttonInfoDg_Continua";
+            this.buttonInfoDg_Continua.Size = new Size(100, 28);
+            this.buttonInfoDg_Continua.TabIndex = 0;
+            this.buttonInfoDg_Continua.Text = "Continua";
+            this.buttonInfoDg_Continua.UseVisualStyleBackColor = true;
+            this.buttonInfoDg_Continua.Click += new EventHandler(this.buttonInfoDg_Continua_Click);
+            // 
             // dateGenerale
             // 
+            this.AcceptButton = this.buttonInfoDg_Continua;
             this.AutoScaleDimensions = new SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
-            this.ClientSize = new Size(478, 325);
+            this.ClientSize = new Size(478, 345);
+            this.Controls.Add(this.buttonInfoDg_Continua);
             this.Controls.Add(this.copyrightLabel);
             this.Controls.Add(this.textBox_InfoDg);
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
