@@ -44,6 +44,7 @@ namespace RegCvServer
         public void Start()
         {
             listener = new TcpListener(IPAddress.Loopback, Port);
+            listener.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
             listener.Start();
             new Thread(Asculta) { IsBackground = true }.Start();
         }
@@ -170,12 +171,12 @@ namespace RegCvServer
 
         private static void TrimiteAntet(Socket client, string antet)
         {
-            client.Send(Encoding.ASCII.GetBytes(antet.PadRight(LungimeAntet)));
+            client.Send(Encoding.ASCII.GetBytes(antet));
         }
 
         private static void TrimiteFisier(Socket client, string numeFisier, byte[] continut)
         {
-            TrimiteAntet(client, string.Format("2,{0},{1}", numeFisier, continut.Length));
+            TrimiteAntet(client, string.Format("2,{0},{1}", numeFisier, continut.Length).PadRight(LungimeAntet));
             client.Send(continut);
         }
     }
