@@ -276,8 +276,12 @@ namespace RegCV
             {
                 // Opening a .pdf through Process.Start relies on the shell file association. A
                 // missing file or a missing associated program raises Win32Exception, which is
-                // caught below.
-                Process.Start(myHelpFile);
+                // caught below. Under Mono on Linux Process.Start does not hand a document to its
+                // program, so there the manual is given to xdg-open.
+                if (Environment.OSVersion.Platform == PlatformID.Unix && File.Exists(myHelpFile))
+                    Process.Start("xdg-open", "\"" + myHelpFile + "\"");
+                else
+                    Process.Start(myHelpFile);
             }
             catch (System.ComponentModel.Win32Exception exc_)
             {
