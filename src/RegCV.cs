@@ -43,6 +43,7 @@ namespace RegCV
                      +  "fisierelor in Microsoft Excel.";
             divizareToolStripMenuItem.ToolTipText      = divizarefisierToolStripMenuItem.ToolTipText = fileToolTip;
             fileToolTip = "Iesire/inchidere aplicatie RegCV.";
+            iesireToolStripMenuItem.ToolTipText = fileToolTip;
             fileToolTip = "Cautare fisiere Certificate Verzi dupa anumite criterii (elemente din codul CV,\n"
                         + "stare CV, data expirare). Rezultatele cautarilor pot fi salvate in fisiere.";
             cautare_CV_ToolStripMenuItem.ToolTipText = cautareCVToolStripMenuItem1.ToolTipText = fileToolTip;
