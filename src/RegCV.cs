@@ -172,7 +172,8 @@ namespace RegCV
                         toolStripStatusLabel1.Text = globalVar.txtStatusBar;
                         RegCVStatusStrip.Refresh();
                         Cursor = Cursors.Default;
-                        divizare_file.ShowDialog();
+                        if (!divizare_file.IsDisposed)
+                            divizare_file.ShowDialog();
                     }
                     catch { }
                 }

@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 namespace RegCV.Tests
@@ -61,11 +63,19 @@ namespace RegCV.Tests
         [Fact]
         public void FisiereMiciSauFaraPrefixCvNuSeDivizeaza()
         {
+            bool activ = false;
             var mic = Ui.Run(() =>
             {
-                using (var main = new RegCV()) Ui.Menu(main, "divizarefisierToolStripMenuItem");
+                using (var main = new RegCV())
+                {
+                    main.Show();
+                    Ui.Menu(main, "divizarefisierToolStripMenuItem");
+                    // Under Mono a dialog that fails to show can leave its owner disabled for good
+                    activ = (bool)typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("IsEnabled", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { main.Handle });
+                }
             }, Ui.OffLine, Ui.Press("OK"), Ui.File(Fisier("CV_ROP000000001.csv", 99999)), Ui.Press("OK"));
             Assert.StartsWith("Divizare fisier CV: Fisierul CV_ROP000000001.csv contine 99999 certificate verzi.", mic.Last());
+            Assert.True(activ, "Fereastra principala a ramas blocata");
 
             var nume = Ui.Run(() =>
             {
