@@ -218,6 +218,7 @@ namespace RegCV
                     RegCVStatusStrip.Refresh();
                     Cursor = Cursors.Default;
                     cv_file_srch.ShowDialog();
+                    cv_file_srch.Dispose();
                 }
                 else if (cvNumber > 2000000)
                 {
@@ -260,6 +261,7 @@ namespace RegCV
                         var cvReceived = new cautareCV(globalVar.numeFisierReceptionat);
                         Cursor = Cursors.Default;
                         cvReceived.ShowDialog();
+                        cvReceived.Dispose();
                     }
                     else if (cvNumber > 2000000)
                     {

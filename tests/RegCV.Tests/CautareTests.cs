@@ -33,11 +33,13 @@ namespace RegCV.Tests
             string cv = Ui.CvFile(dir, "CV_ROP000000001.csv", Ui.Certificate);
             string salvat = Path.Combine(dir, "rezultat.csv");
             string[] gasite = null;
+            Form cautare = null;
             var titles = Ui.Run(() =>
             {
                 using (var main = new RegCV()) Ui.Menu(main, "cautareCVToolStripMenuItem1");
             }, Ui.OffLine, Ui.File(cv), f =>
             {
+                cautare = f;
                 Ui.Toggle(f, "cb_cod_certificat");
                 Ui.Find<ComboBox>(f, "cb_anEmitere").SelectedItem = "23";
                 gasite = Cauta(f);
@@ -46,6 +48,8 @@ namespace RegCV.Tests
             }, Ui.File(salvat), Ui.Press("OK"));
             Assert.Equal(Coduri(0, 1, 2), gasite);
             Assert.StartsWith("SUCCES", titles.Last());
+            // Left undisposed, its finalizer can abort Mono at exit
+            Assert.True(cautare.IsDisposed);
             Assert.Equal(new[]
             {
                 "Cod participant: ROP000000001",

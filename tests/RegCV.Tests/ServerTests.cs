@@ -95,13 +95,16 @@ namespace RegCV.Tests
         public void ListaCertificateDeLaServer()
         {
             string numar = null;
+            Form cautare = null;
             var titles = Conectare(2, "ROP000000001", "parola123", null, null, Ui.Press("OK"), Ui.Press("OK"), f =>
             {
+                cautare = f;
                 numar = Ui.Find<TextBox>(f, "textBox_nrCV").Text;
                 Ui.Click(f, "button_Renunta");
             });
             Assert.Equal("Cautare Certificate Verzi", titles.Last());
             Assert.Equal("7", numar);
+            Assert.True(cautare.IsDisposed);
             Assert.True(File.Exists(globalVar.numeFisierReceptionat));
             Assert.EndsWith("CV_ROP000000001.csv", globalVar.numeFisierReceptionat);
             Assert.False(File.Exists(Path.ChangeExtension(globalVar.numeFisierReceptionat, ".zip")));
