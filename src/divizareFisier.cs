@@ -198,14 +198,24 @@ namespace RegCV
                 {
                     DirectoryInfo di = new DirectoryInfo(splitFilesDestinationPath);
 
-                    foreach (var file in di.GetFiles())
+                    try
                     {
-                        file.Delete();
-                    }
+                        foreach (var file in di.GetFiles())
+                        {
+                            file.Delete();
+                        }
 
-                    foreach (var drt in di.GetDirectories())
+                        foreach (var drt in di.GetDirectories())
+                        {
+                            drt.Delete(true);
+                        }
+                    }
+                    catch
                     {
-                        drt.Delete(true);
+                        MessageBox.Show(string.Format("Fisierele din directorul \"{0}\" nu pot fi sterse.\nVerificati daca sunt deschise in alt program.\n",
+                            splitFilesDestinationPath), "Eroare golire director", MessageBoxButtons.OK, MessageBoxIcon.Error);
+
+                        return false;
                     }
                 }
             }

@@ -54,6 +54,45 @@ namespace RegCV.Tests
         }
 
         [Fact]
+        public void DirectorDestinatieCuFisierCareNuPoateFiSters()
+        {
+            string blocat = null;
+            try
+            {
+                var rezultat = Divizare(Fisier("CV_ROP000000001.csv", 100000), "radioButton_100000", f =>
+                {
+                    // Mono deletes a file that another program holds open, so here the file that
+                    // cannot be deleted is made immutable
+                    string destinatie = Path.Combine(globalVar.cvDataDirectory, DateTime.Now.ToString("dd-MM-yyyy"));
+                    Directory.CreateDirectory(destinatie);
+                    blocat = Path.Combine(destinatie, "CV_ROP000000001_Part001.csv");
+                    File.WriteAllText(blocat, "");
+                    Chattr("+i", blocat);
+                    Ui.Press("OK")(f);
+                }, Ui.Press("OK"), Ui.Press("OK"), f =>
+                {
+                    Chattr("-i", blocat);
+                    Ui.Press("OK")(f);
+                });
+                Assert.StartsWith("Eroare golire director", rezultat.Item1[6]);
+                Assert.StartsWith("EROARE DIVIZARE FISIER CV", rezultat.Item1.Last());
+            }
+            finally
+            {
+                if (blocat != null && File.Exists(blocat)) Chattr("-i", blocat);
+            }
+        }
+
+        private static void Chattr(string atribut, string fisier)
+        {
+            using (var chattr = System.Diagnostics.Process.Start("chattr", atribut + " \"" + fisier + "\""))
+            {
+                chattr.WaitForExit();
+                Assert.Equal(0, chattr.ExitCode);
+            }
+        }
+
+        [Fact]
         public void DivizareExactaNuCreeazaFisierRest()
         {
             var rezultat = Divizare(Fisier("CV_ROP000000001.csv", 400000), "radioButton_200000", Ui.Press("OK"), Ui.Press("OK"));
