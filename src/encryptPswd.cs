@@ -12,7 +12,7 @@ namespace RegCV
             int j = 0;
             for (int i = 0; i < bLength; i++)
             {
-                byte temp = Convert.ToByte(s[i]);
+                byte temp = (byte)s[i];
 
                 int rotBits = (i >> 3) & 0x07;
                 temp = (byte)(temp << rotBits);

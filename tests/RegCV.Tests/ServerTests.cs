@@ -20,7 +20,7 @@ namespace RegCV.Tests
 
         public ServerTests()
         {
-            File.WriteAllLines(Path.Combine(dir, "participanti.txt"), new[] { "ROP000000001,parola123,5000", "ROF000000002,parola456,0" });
+            File.WriteAllLines(Path.Combine(dir, "participanti.txt"), new[] { "ROP000000001,parola123,5000", "ROF000000002,parola456,0", "ROF000000003,parolă789,0" });
             File.WriteAllLines(Path.Combine(dir, "certificate_ROP000000001.txt"), Ui.Certificate);
             setariInitiale = File.ReadAllText(setari);
             server = new RegCvServer.Server(dir);
@@ -89,6 +89,8 @@ namespace RegCV.Tests
             {
                 Assert.Contains(linie, text);
             }
+            // A password letter above code 255
+            Assert.StartsWith("Date generale Certificate Verzi", DateGenerale("ROF000000003", "parolă789").Last());
         }
 
         [Fact]
