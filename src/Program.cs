@@ -66,11 +66,12 @@ namespace RegCV
                         }
 
                         // Quota looks like "7/2023": a prefix of 1-4 gives T1-T4, and 7 gives AN,
-                        // followed by the next four characters. Another prefix leaves szInfo_cota
-                        // with the previous row's value. Fewer than four characters after the
-                        // slash throw.
-                        if (System.Linq.Enumerable.Contains(strParts[3], '/'))
+                        // followed by the next four characters. Another prefix, or fewer than
+                        // four characters after the slash, gives N/A.
+                        if (System.Linq.Enumerable.Contains(strParts[3], '/') && strParts[3].Length >= 6)
                         {
+                            globalVar_tagListCV.szInfo_cota = "N/A".ToCharArray();
+
                             if (strParts[3].Substring(0, 2) == "7/")
                             {
                                 globalVar_tagListCV.szInfo_cota = ("AN-" + strParts[3].Substring(2, 4)).ToCharArray();
@@ -101,9 +102,8 @@ namespace RegCV
                             globalVar_tagListCV.szInfo_cota = "N/A".ToCharArray();
                         }
 
-                        // Split never yields null, so the blank check is what matters; it matches
-                        // exactly one space and nothing else.
-                        if (strParts[4] == " " || strParts[4] == null)
+                        // An empty or blank field gives N/A.
+                        if (string.IsNullOrWhiteSpace(strParts[4]))
                         {
                             globalVar_tagListCV.szProprietar = "N/A".ToCharArray();
                         }
@@ -112,7 +112,7 @@ namespace RegCV
                             globalVar_tagListCV.szProprietar = strParts[4].ToCharArray();
                         }
 
-                        if (strParts[5] == " " || strParts[5] == null)
+                        if (string.IsNullOrWhiteSpace(strParts[5]))
                         {
                             globalVar_tagListCV.szDatatransf = "N/A".ToCharArray();
                         }
