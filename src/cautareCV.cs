@@ -317,8 +317,8 @@ namespace RegCV
             int num2 = 0;
             this.cautareCVProgressBar.Minimum = 0;
             // Maximum is count-1 because the bar is set to the zero-based index of the last
-            // processed item.
-            this.cautareCVProgressBar.Maximum = globalVar.nNrCV - 1;
+            // processed item (0 for an empty list).
+            this.cautareCVProgressBar.Maximum = Math.Max(globalVar.nNrCV - 1, 0);
             int num3 = 0;
             // A part takes part in filtering only when a real value, not "N/A", is selected in its
             // combo box.
@@ -528,18 +528,20 @@ namespace RegCV
                 path2 = this.openSaveFileDialog.FileName;
                 // The second argument true opens in append mode, so saving to an existing file
                 // adds a new block after its contents.
-                StreamWriter streamWriter = new StreamWriter(path2, true);
-                string str = string.Format("Cod participant: {0}\nData/ora (export fisier CV din baza de date): {1}\n\n", (object)globalVar.codParticipant, (object)globalVar.dataExportBD) + "Cod certificat,Data expirare,Stare,Info cota,Data transfer,Proprietar (inainte de transfer)\n";
-                streamWriter.Write(str);
-                for (int index = 0; index < this.pozElem.Count; ++index)
+                using (StreamWriter streamWriter = new StreamWriter(path2, true))
                 {
-                    globalVar._tagListCV tagListCv1 = globalVar.listCV.ElementAt<globalVar._tagListCV>(this.pozElem.ElementAt<int>(index));
-                    // Only the state is trimmed. The other fields are written exactly as held in
-                    // their char arrays.
-                    string str2 = string.Format("{0},{1},{2},{3},{4},{5}\n", (object)new string(tagListCv1.szCodCertificat), (object)new string(tagListCv1.szDataexp), (object)new string(tagListCv1.szStare).Trim(), (object)new string(tagListCv1.szInfo_cota), (object)new string(tagListCv1.szDatatransf), (object)new string(tagListCv1.szProprietar));
-                    streamWriter.Write(str2);
+                    string str = string.Format("Cod participant: {0}\nData/ora (export fisier CV din baza de date): {1}\n\n", (object)globalVar.codParticipant, (object)globalVar.dataExportBD) + "Cod certificat,Data expirare,Stare,Info cota,Data transfer,Proprietar (inainte de transfer)\n";
+                    streamWriter.Write(str);
+                    for (int index = 0; index < this.pozElem.Count; ++index)
+                    {
+                        globalVar._tagListCV tagListCv1 = globalVar.listCV.ElementAt<globalVar._tagListCV>(this.pozElem.ElementAt<int>(index));
+                        // Only the state is trimmed. The other fields are written exactly as held in
+                        // their char arrays.
+                        string str2 = string.Format("{0},{1},{2},{3},{4},{5}\n", (object)new string(tagListCv1.szCodCertificat), (object)new string(tagListCv1.szDataexp), (object)new string(tagListCv1.szStare).Trim(), (object)new string(tagListCv1.szInfo_cota), (object)new string(tagListCv1.szDatatransf), (object)new string(tagListCv1.szProprietar));
+                        streamWriter.Write(str2);
+                    }
+                    streamWriter.Close();
                 }
-                streamWriter.Close();
                 int num1 = (int)MessageBox.Show(string.Format("Certificatele verzi gasite conform criteriilor de cautare selectate au fost salvate in fisierul \"{0}\".", (object)path2), "SUCCES", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 // Saving is disabled after success, so the same result is not appended twice. A
                 // new search enables it again.
@@ -548,8 +550,6 @@ namespace RegCV
             }
             catch
             {
-                // The writer is not closed on this path, so a failure partway can leave the file
-                // open until collection.
                 int num = (int)MessageBox.Show(string.Format("Eroare creare fisier \"{0}\".", (object)Path.GetFileName(path2)), "EROARE CREARE FISIER", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }

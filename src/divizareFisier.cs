@@ -232,19 +232,20 @@ namespace RegCV
                     string destinationFile = Path.Combine(splitFilesDestinationPath, string.Format(@"{0}_Part{1,3}.csv", Path.GetFileNameWithoutExtension(cvFileName), (i + 1).ToString("000")));
                     try
                     {
-                        StreamWriter sw = new StreamWriter(destinationFile, false);
-
-                        // header info
-                        sw.WriteLine(header);
-                        sw.WriteLine(skipLine);
-
-                        // CV file data
-                        for (int j = 0; j < nrMaxCV; j++)
+                        using (StreamWriter sw = new StreamWriter(destinationFile, false))
                         {
-                            strSerieCV = tr.ReadLine();
-                            sw.WriteLine(strSerieCV);
+                            // header info
+                            sw.WriteLine(header);
+                            sw.WriteLine(skipLine);
+
+                            // CV file data
+                            for (int j = 0; j < nrMaxCV; j++)
+                            {
+                                strSerieCV = tr.ReadLine();
+                                sw.WriteLine(strSerieCV);
+                            }
+                            sw.Close();
                         }
-                        sw.Close();
                     }
                     catch
                     {
@@ -260,19 +261,20 @@ namespace RegCV
                     string destinationFile = Path.Combine(splitFilesDestinationPath, string.Format(@"{0}_Part{1}.csv", Path.GetFileNameWithoutExtension(cvFileName), nrFiles.ToString("000")));
                     try
                     {
-                        StreamWriter sw = new StreamWriter(destinationFile, false);
-
-                        // header info
-                        sw.WriteLine(header);
-                        sw.WriteLine(skipLine);
-
-                        // CV file data
-                        for (int j = 0; j < lastFileSize; j++)
+                        using (StreamWriter sw = new StreamWriter(destinationFile, false))
                         {
-                            strSerieCV = tr.ReadLine();
-                            sw.WriteLine(strSerieCV);
+                            // header info
+                            sw.WriteLine(header);
+                            sw.WriteLine(skipLine);
+
+                            // CV file data
+                            for (int j = 0; j < lastFileSize; j++)
+                            {
+                                strSerieCV = tr.ReadLine();
+                                sw.WriteLine(strSerieCV);
+                            }
+                            sw.Close();
                         }
-                        sw.Close();
                     }
                     catch
                     {
