@@ -153,7 +153,7 @@ namespace RegCV
                     globalVar.cvDataInputFileName = openRegCVDataFile.FileName;
                     // The prefix test is case-sensitive and works on the file name only, not the
                     // directory. The dialog's "CV_*.csv" filter alone does not stop a typed name.
-                    if (Path.GetFileName(globalVar.cvDataInputFileName).Substring(0, 3) != "CV_")
+                    if (!Path.GetFileName(globalVar.cvDataInputFileName).StartsWith("CV_", StringComparison.Ordinal))
                     {
                         MessageBox.Show("\nFisierul selectat " + Path.GetFileName(globalVar.cvDataInputFileName) + " nu este un fisier de Certificate Verzi.\n\n"
                                        +"Numele generic al unui fisier de Certificate Verzi este:\n \"CV_CodParticipant.csv\".\n", "EROARE", MessageBoxButtons.OK, MessageBoxIcon.Error);

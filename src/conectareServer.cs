@@ -143,7 +143,7 @@ namespace RegCV
       random sirCripta = new random();
       encryptPswd encryptClientPAssword = new encryptPswd();
       conectareClientServer conClientServer = new conectareClientServer();
-      string patern = @"(RO[PF][0-9])";
+      string patern = @"^(RO[PF][0-9])";
       string cerere;
       string noua_parola;
 
@@ -286,7 +286,7 @@ namespace RegCV
         }
 
       // Salvarea codului participantului intr-un fisier *.xml 
-      if (globalVar.oldPartCode != globalVar.codParticipant)
+      if (globalVar.oldPartCode != globalVar.codParticipant && Regex.IsMatch(globalVar.codParticipant, patern) && globalVar.codParticipant.Length == 12)
       {
         globalVar temp = new globalVar();
         temp.changePartCode("participantCode", globalVar.codParticipant);
