@@ -119,7 +119,7 @@ namespace RegCV
                 {
                     for (int index = 0; index < this.nrAni; ++index)
                     {
-                        if (!((IEnumerable<int>)this.anEmitere).Contains<int>(Convert.ToInt32(new string(itemCv.szCodCertificat).Substring(0, 2))))
+                        if (!this.anEmitere.Contains(Convert.ToInt32(new string(itemCv.szCodCertificat).Substring(0, 2))))
                         {
                             this.anEmitere[this.nrAni] = Convert.ToInt32(new string(itemCv.szCodCertificat).Substring(0, 2));
                             ++this.nrAni;
@@ -135,7 +135,7 @@ namespace RegCV
                 {
                     for (int index = 0; index < this.nrLuni; ++index)
                     {
-                        if (!((IEnumerable<int>)this.lunaEmitere).Contains<int>(Convert.ToInt32(new string(itemCv.szCodCertificat).Substring(2, 2))))
+                        if (!this.lunaEmitere.Contains(Convert.ToInt32(new string(itemCv.szCodCertificat).Substring(2, 2))))
                         {
                             this.lunaEmitere[this.nrLuni] = Convert.ToInt32(new string(itemCv.szCodCertificat).Substring(2, 2));
                             ++this.nrLuni;
@@ -151,7 +151,7 @@ namespace RegCV
                 {
                     for (int index = 0; index < this.nrCodSRE; ++index)
                     {
-                        if (!((IEnumerable<int>)this.codSre).Contains<int>(Convert.ToInt32(new string(itemCv.szCodCertificat).Substring(11, 2))))
+                        if (!this.codSre.Contains(Convert.ToInt32(new string(itemCv.szCodCertificat).Substring(11, 2))))
                         {
                             this.codSre[this.nrCodSRE] = Convert.ToInt32(new string(itemCv.szCodCertificat).Substring(11, 2));
                             ++this.nrCodSRE;
@@ -166,9 +166,9 @@ namespace RegCV
             }
             // Drops the zero slots so only values actually collected reach the combo boxes. A real
             // value of 00 is dropped as well.
-            this.anEmitere = ((IEnumerable<int>)this.anEmitere).Where<int>((Func<int, bool>)(c => c != 0)).ToArray<int>();
-            this.lunaEmitere = ((IEnumerable<int>)this.lunaEmitere).Where<int>((Func<int, bool>)(c => c != 0)).ToArray<int>();
-            this.codSre = ((IEnumerable<int>)this.codSre).Where<int>((Func<int, bool>)(c => c != 0)).ToArray<int>();
+            this.anEmitere = this.anEmitere.Where(c => c != 0).ToArray();
+            this.lunaEmitere = this.lunaEmitere.Where(c => c != 0).ToArray();
+            this.codSre = this.codSre.Where(c => c != 0).ToArray();
         }
 
         /// <summary>
@@ -178,20 +178,20 @@ namespace RegCV
         /// </summary>
         private void cb_cod_certificat_CheckedChanged(object sender, EventArgs e)
         {
-            string str = "Criteriul de cautare: Cod Certificate Verzi (codul de 22 cifre al CV)." + Environment.NewLine + "Cautarea se poate efectua dupa: an producere E-SRE (ultimele doua cifre ale anului), luna producere E-SRE, cod E-" +
+            string textAjutor = "Criteriul de cautare: Cod Certificate Verzi (codul de 22 cifre al CV)." + Environment.NewLine + "Cautarea se poate efectua dupa: an producere E-SRE (ultimele doua cifre ale anului), luna producere E-SRE, cod E-" +
                          " SRE." + "Se poate cauta CV si dupa numarul sau (numarul din Registru de Evidenta); se poate introduce doar o parte din acest numar." + Environment.NewLine +
                          "Parametrii de cautare se pot combina oricum.";
             if (this.cb_cod_certificat.Checked)
             {
                 for (int index = 0; index < this.anEmitere.Length; ++index)
-                    this.cb_anEmitere.Items.Add((object)this.anEmitere[index].ToString("00"));
-                this.cb_anEmitere.Items.Add((object)"N/A");
+                    this.cb_anEmitere.Items.Add(this.anEmitere[index].ToString("00"));
+                this.cb_anEmitere.Items.Add("N/A");
                 for (int index = 0; index < this.lunaEmitere.Length; ++index)
-                    this.cb_lunaEmitere.Items.Add((object)this.lunaEmitere[index].ToString("00"));
-                this.cb_lunaEmitere.Items.Add((object)"N/A");
+                    this.cb_lunaEmitere.Items.Add(this.lunaEmitere[index].ToString("00"));
+                this.cb_lunaEmitere.Items.Add("N/A");
                 for (int index = 0; index < this.codSre.Length; ++index)
-                    this.cb_codSre.Items.Add((object)this.codSre[index].ToString("00"));
-                this.cb_codSre.Items.Add((object)"N/A");
+                    this.cb_codSre.Items.Add(this.codSre[index].ToString("00"));
+                this.cb_codSre.Items.Add("N/A");
             }
             else
             {
@@ -203,7 +203,7 @@ namespace RegCV
                 this.cb_codSre.Text = string.Empty;
                 this.tb_numarCV.Text = string.Empty;
             }
-            this.ajutorCautareCV.Text = this.cb_cod_certificat.Checked ? str : this.txtHelp;
+            this.ajutorCautareCV.Text = this.cb_cod_certificat.Checked ? textAjutor : this.txtHelp;
             this.gd_codCertificatVerde.Enabled = this.cb_cod_certificat.Checked;
             // The search button is enabled only while at least one of the three criteria is
             // checked. The same rule is repeated in each criterion handler.
@@ -235,8 +235,8 @@ namespace RegCV
 
         private void cb_stareCertificat_CheckedChanged(object sender, EventArgs e)
         {
-            string str = "Criteriul de cautare: Stare Certificate Verzi." + Environment.NewLine + "Cautarea se poate efectua dupa starea CV (Valabil, Blocat, Expirat, Consumat, Anulat, Rezervat)" + Environment.NewLine + "Aceste stari se pot combina (de exemplu pot fi cautate Certificatele Verzi blocate si anulate).";
-            this.ajutorCautareCV.Text = this.cb_stareCertificat.Checked ? str : this.txtHelp;
+            string textAjutor = "Criteriul de cautare: Stare Certificate Verzi." + Environment.NewLine + "Cautarea se poate efectua dupa starea CV (Valabil, Blocat, Expirat, Consumat, Anulat, Rezervat)" + Environment.NewLine + "Aceste stari se pot combina (de exemplu pot fi cautate Certificatele Verzi blocate si anulate).";
+            this.ajutorCautareCV.Text = this.cb_stareCertificat.Checked ? textAjutor : this.txtHelp;
             this.gb_stareCertificat.Enabled = this.cb_stareCertificat.Checked;
             if (this.cb_stareCertificat.Checked)
             {
@@ -281,8 +281,8 @@ namespace RegCV
 
         private void cb_dataExpirare_CheckedChanged_1(object sender, EventArgs e)
         {
-            string str = "Criteriul de cautare: Data expirare Certificate Verzi." + Environment.NewLine + "Cautarea se efectuaza dupa data de expirare a Certificatelor Verzi." + Environment.NewLine + "Vor fi afisate Certificatele Verzi care expira inainte de data selecatta de utilizator (inclusiv ziua selectata).";
-            this.ajutorCautareCV.Text = this.cb_dataExpirare.Checked ? str : this.txtHelp;
+            string textAjutor = "Criteriul de cautare: Data expirare Certificate Verzi." + Environment.NewLine + "Cautarea se efectuaza dupa data de expirare a Certificatelor Verzi." + Environment.NewLine + "Vor fi afisate Certificatele Verzi care expira inainte de data selecatta de utilizator (inclusiv ziua selectata).";
+            this.ajutorCautareCV.Text = this.cb_dataExpirare.Checked ? textAjutor : this.txtHelp;
             this.dateExpirare.Enabled = this.cb_dataExpirare.Checked;
             this.btnCautare.Enabled = this.cb_cod_certificat.Checked || this.cb_stareCertificat.Checked || this.cb_dataExpirare.Checked;
             if (this.cb_cod_certificat.Checked || this.cb_stareCertificat.Checked || this.cb_dataExpirare.Checked)
@@ -311,81 +311,80 @@ namespace RegCV
             this.Cursor = Cursors.WaitCursor;
             // The progress bar is updated about 20 times per search. For 1000 certificates that is
             // every 50 items. With fewer than 20 items it updates once, after the last item.
-            int num1 = globalVar.nNrCV / 20;
-            if (num1 < 1)
-                num1 = globalVar.nNrCV;
-            int num2 = 0;
+            int pasProgres = globalVar.nNrCV / 20;
+            if (pasProgres < 1)
+                pasProgres = globalVar.nNrCV;
+            int contorPas = 0;
             this.cautareCVProgressBar.Minimum = 0;
             // Maximum is count-1 because the bar is set to the zero-based index of the last
             // processed item (0 for an empty list).
             this.cautareCVProgressBar.Maximum = Math.Max(globalVar.nNrCV - 1, 0);
-            int num3 = 0;
+            int pozitie = 0;
             // A part takes part in filtering only when a real value, not "N/A", is selected in its
             // combo box.
-            bool flag1 = this.cb_anEmitere.SelectedItem != null && this.cb_anEmitere.SelectedItem.ToString() != "N/A";
-            bool flag2 = this.cb_lunaEmitere.SelectedItem != null && this.cb_lunaEmitere.SelectedItem.ToString() != "N/A";
-            bool flag3 = this.cb_codSre.SelectedItem != null && this.cb_codSre.SelectedItem.ToString() != "N/A";
-            bool flag4 = this.tb_numarCV.Text != null;
-            string str1 = flag1 ? this.cb_anEmitere.SelectedItem.ToString() : string.Empty;
-            string str2 = flag2 ? this.cb_lunaEmitere.SelectedItem.ToString() : string.Empty;
-            string str3 = flag3 ? this.cb_codSre.SelectedItem.ToString() : string.Empty;
-            string text = this.tb_numarCV.Text;
-            int num4 = this.tb_numarCV.Text.Count<char>();
-            foreach (globalVar._tagListCV listCv in globalVar.listCV)
+            bool filtruAn = this.cb_anEmitere.SelectedItem != null && this.cb_anEmitere.SelectedItem.ToString() != "N/A";
+            bool filtruLuna = this.cb_lunaEmitere.SelectedItem != null && this.cb_lunaEmitere.SelectedItem.ToString() != "N/A";
+            bool filtruCodSre = this.cb_codSre.SelectedItem != null && this.cb_codSre.SelectedItem.ToString() != "N/A";
+            bool filtruNumar = this.tb_numarCV.Text != null;
+            string anCautat = filtruAn ? this.cb_anEmitere.SelectedItem.ToString() : string.Empty;
+            string lunaCautata = filtruLuna ? this.cb_lunaEmitere.SelectedItem.ToString() : string.Empty;
+            string codSreCautat = filtruCodSre ? this.cb_codSre.SelectedItem.ToString() : string.Empty;
+            string numarCautat = this.tb_numarCV.Text;
+            int nrCifre = this.tb_numarCV.Text.Length;
+            foreach (globalVar._tagListCV cv in globalVar.listCV)
             {
-                // flag5 means the code matches, flag6 the state matches and flag7 the date
-                // matches. A certificate is kept only when all three are true. Criteria that are
-                // not checked leave their flag true.
-                bool flag5 = true;
-                bool flag6 = true;
-                bool flag7 = true;
+                // A certificate is kept only when its code, state and date all match. Criteria
+                // that are not checked leave their flag true.
+                bool codPotrivit = true;
+                bool starePotrivita = true;
+                bool dataPotrivita = true;
                 if (this.cb_cod_certificat.Checked)
                 {
                     // On the first failing part, the later code-part checks are skipped through
-                    // the flag5 guards.
-                    string str4 = new string(listCv.szCodCertificat);
-                    if (flag1)
+                    // the codPotrivit guards.
+                    string codCertificat = new string(cv.szCodCertificat);
+                    if (filtruAn)
                     {
                         try
                         {
-                            if (str1 != str4.Substring(0, 2))
-                                flag5 = false;
+                            if (anCautat != codCertificat.Substring(0, 2))
+                                codPotrivit = false;
                         }
                         catch
                         {
                             // Any exception ends the whole search. The results found so far are
                             // not shown, and the wait cursor is not reset.
-                            int num5 = (int)MessageBox.Show("Eroare cautare dupa \"anul producerii E-SRE\"", "Eroare cautare CV", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                            MessageBox.Show("Eroare cautare dupa \"anul producerii E-SRE\"", "Eroare cautare CV", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             return;
                         }
                     }
-                    if (flag5 && flag2)
+                    if (codPotrivit && filtruLuna)
                     {
                         try
                         {
-                            if (str2 != str4.Substring(2, 2))
-                                flag5 = false;
+                            if (lunaCautata != codCertificat.Substring(2, 2))
+                                codPotrivit = false;
                         }
                         catch
                         {
-                            int num6 = (int)MessageBox.Show("Eroare cautare dupa \"luna producerii E-SRE\"", "Eroare cautare CV", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                            MessageBox.Show("Eroare cautare dupa \"luna producerii E-SRE\"", "Eroare cautare CV", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             return;
                         }
                     }
-                    if (flag5 && flag3)
+                    if (codPotrivit && filtruCodSre)
                     {
                         try
                         {
-                            if (str3 != str4.Substring(11, 2))
-                                flag5 = false;
+                            if (codSreCautat != codCertificat.Substring(11, 2))
+                                codPotrivit = false;
                         }
                         catch
                         {
-                            int num7 = (int)MessageBox.Show("Eroare cautare dupa \"codul E-SRE\"", "Eroare cautare CV", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                            MessageBox.Show("Eroare cautare dupa \"codul E-SRE\"", "Eroare cautare CV", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             return;
                         }
                     }
-                    if (flag5 && flag4)
+                    if (codPotrivit && filtruNumar)
                     {
                         try
                         {
@@ -394,14 +393,14 @@ namespace RegCV
                             // typing 345 compares Substring(6, 3) = "345". An empty box gives
                             // Substring(9, 0) = "" and matches every certificate. More than 9
                             // digits give a negative start, which throws.
-                            var str5 = new string(listCv.szCodCertificat).Substring(13, 9);
-                            num4 = this.tb_numarCV.Text.Count<char>();
-                            if (text != str5.Substring(9 - num4, num4))
-                                flag5 = false;
+                            var numarCertificat = new string(cv.szCodCertificat).Substring(13, 9);
+                            nrCifre = this.tb_numarCV.Text.Length;
+                            if (numarCautat != numarCertificat.Substring(9 - nrCifre, nrCifre))
+                                codPotrivit = false;
                         }
                         catch
                         {
-                            int num5 = (int)MessageBox.Show("Eroare cautare dupa \"numarul CV\"", "Eroare cautare CV", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                            MessageBox.Show("Eroare cautare dupa \"numarul CV\"", "Eroare cautare CV", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             return;
                         }
                     }
@@ -409,23 +408,23 @@ namespace RegCV
                 // With TOATE checked, the state filter is skipped entirely. Otherwise a
                 // certificate passes if its state text contains the marker of any checked state.
                 // Matching is by substring, so "BL" matches any state containing those letters.
-                if (flag5 && this.cb_stareCertificat.Checked && !this.cb_toate.Checked)
+                if (codPotrivit && this.cb_stareCertificat.Checked && !this.cb_toate.Checked)
                 {
                     try
                     {
-                        string a = new string(listCv.szStare);
-                        if (!this.cb_Valabil.Checked || !a.Contains("VALABIL") && !a.Contains("VLB"))
+                        string stare = new string(cv.szStare);
+                        if (!this.cb_Valabil.Checked || !stare.Contains("VALABIL") && !stare.Contains("VLB"))
                         {
-                            if (!this.cb_Blocat.Checked || !a.Contains("BL"))
+                            if (!this.cb_Blocat.Checked || !stare.Contains("BL"))
                             {
-                                if (!this.cb_Expirat.Checked || !a.Contains("EXPIRAT"))
+                                if (!this.cb_Expirat.Checked || !stare.Contains("EXPIRAT"))
                                 {
-                                    if (!this.cb_Rezervat.Checked || !a.Contains("REZ"))
+                                    if (!this.cb_Rezervat.Checked || !stare.Contains("REZ"))
                                     {
-                                        if (!this.cb_Consumat.Checked || !a.Contains("CONSUMAT"))
+                                        if (!this.cb_Consumat.Checked || !stare.Contains("CONSUMAT"))
                                         {
-                                            if (!this.cb_Anulat.Checked || !a.Contains("ANULAT"))
-                                                flag6 = false;
+                                            if (!this.cb_Anulat.Checked || !stare.Contains("ANULAT"))
+                                                starePotrivita = false;
                                         }
                                     }
                                 }
@@ -434,28 +433,28 @@ namespace RegCV
                     }
                     catch
                     {
-                        int num5 = (int)MessageBox.Show("Eroare cautare dupa \"stare certificat = TOATE\"", "Eroare cautare CV", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        MessageBox.Show("Eroare cautare dupa \"stare certificat = TOATE\"", "Eroare cautare CV", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         return;
                     }
                 }
-                if (flag5 & flag6 && this.cb_dataExpirare.Checked)
+                if (codPotrivit & starePotrivita && this.cb_dataExpirare.Checked)
                 {
                     // Export dates use dd-MM-yyyy and are parsed invariantly. A date in another
                     // format throws here, and this is not caught.
-                    DateTime dateTime = DateTime.ParseExact(new string(listCv.szDataexp), "dd-MM-yyyy", (IFormatProvider)CultureInfo.InvariantCulture);
+                    DateTime dataExpirareCV = DateTime.ParseExact(new string(cv.szDataexp), "dd-MM-yyyy", CultureInfo.InvariantCulture);
                     // Certificates whose expiry is later than the picker's value are excluded, so
                     // the chosen day itself is kept.
-                    if (this.cb_dataExpirare.Checked && dateTime > this.dateExpirare.Value)
-                        flag7 = false;
+                    if (this.cb_dataExpirare.Checked && dataExpirareCV > this.dateExpirare.Value)
+                        dataPotrivita = false;
                 }
-                if (flag5 & flag6 & flag7)
-                    this.pozElem.Add(num3);
-                ++num3;
-                ++num2;
-                if (num2 == num1)
+                if (codPotrivit & starePotrivita & dataPotrivita)
+                    this.pozElem.Add(pozitie);
+                ++pozitie;
+                ++contorPas;
+                if (contorPas == pasProgres)
                 {
-                    num2 = 0;
-                    this.cautareCVProgressBar.Value = num3 - 1;
+                    contorPas = 0;
+                    this.cautareCVProgressBar.Value = pozitie - 1;
                     Application.DoEvents();
                 }
             }
@@ -465,15 +464,15 @@ namespace RegCV
             // Column widths are laid out on 1.5 times the list width, cut into 30 units. For a 965
             // px list that gives 1448 px and 48 px units. The first six columns take 18 units (864
             // px), and Proprietar gets the remaining 584 px.
-            int num8 = Convert.ToInt32((float)this.listViewCV.Width * 1.5f);
-            int num9 = Convert.ToInt32(num8 / 30);
-            this.Nr_crt.Width = 2 * num9;
-            this.Cod_certificat.Width = 5 * num9;
-            this.Data_exp.Width = 3 * num9;
-            this.Stare.Width = 3 * num9;
-            this.Info_cota.Width = 2 * num9;
-            this.Data_trans.Width = 3 * num9;
-            this.Proprietar.Width = num8 - 18 * num9;
+            int latimeColoane = Convert.ToInt32(this.listViewCV.Width * 1.5f);
+            int unitateLatime = latimeColoane / 30;
+            this.Nr_crt.Width = 2 * unitateLatime;
+            this.Cod_certificat.Width = 5 * unitateLatime;
+            this.Data_exp.Width = 3 * unitateLatime;
+            this.Stare.Width = 3 * unitateLatime;
+            this.Info_cota.Width = 2 * unitateLatime;
+            this.Data_trans.Width = 3 * unitateLatime;
+            this.Proprietar.Width = latimeColoane - 18 * unitateLatime;
             // Setting VirtualListSize makes the view request rows through RetrieveVirtualItem, one
             // for each entry of pozElem.
             this.listViewCV.VirtualListSize = this.pozElem.Count;
@@ -492,18 +491,17 @@ namespace RegCV
         /// </summary>
         private void listViewCV_RetrieveVirtualItem(object sender, RetrieveVirtualItemEventArgs e)
         {
-            int i = 0;
-            i = e.ItemIndex;
+            int i = e.ItemIndex;
             ListViewItem listViewItem = new ListViewItem();
             listViewItem.BackColor = i % 2 == 0 ? Color.LightGray : Color.White;
             listViewItem.Text = "  " + (i + 1).ToString();
             // ElementAt on the list is called once per column, six times for each row drawn.
-            listViewItem.SubItems.Add(new string(globalVar.listCV.ElementAt<globalVar._tagListCV>(this.pozElem.ElementAt<int>(i)).szCodCertificat) + " ");
-            listViewItem.SubItems.Add(new string(globalVar.listCV.ElementAt<globalVar._tagListCV>(this.pozElem.ElementAt<int>(i)).szDataexp) + " ");
-            listViewItem.SubItems.Add(new string(globalVar.listCV.ElementAt<globalVar._tagListCV>(this.pozElem.ElementAt<int>(i)).szStare) + " ");
-            listViewItem.SubItems.Add(new string(globalVar.listCV.ElementAt<globalVar._tagListCV>(this.pozElem.ElementAt<int>(i)).szInfo_cota) + " ");
-            listViewItem.SubItems.Add(new string(globalVar.listCV.ElementAt<globalVar._tagListCV>(this.pozElem.ElementAt<int>(i)).szDatatransf) + " ");
-            listViewItem.SubItems.Add(new string(globalVar.listCV.ElementAt<globalVar._tagListCV>(this.pozElem.ElementAt<int>(i)).szProprietar) + " ");
+            listViewItem.SubItems.Add(new string(globalVar.listCV.ElementAt(this.pozElem.ElementAt(i)).szCodCertificat) + " ");
+            listViewItem.SubItems.Add(new string(globalVar.listCV.ElementAt(this.pozElem.ElementAt(i)).szDataexp) + " ");
+            listViewItem.SubItems.Add(new string(globalVar.listCV.ElementAt(this.pozElem.ElementAt(i)).szStare) + " ");
+            listViewItem.SubItems.Add(new string(globalVar.listCV.ElementAt(this.pozElem.ElementAt(i)).szInfo_cota) + " ");
+            listViewItem.SubItems.Add(new string(globalVar.listCV.ElementAt(this.pozElem.ElementAt(i)).szDatatransf) + " ");
+            listViewItem.SubItems.Add(new string(globalVar.listCV.ElementAt(this.pozElem.ElementAt(i)).szProprietar) + " ");
             e.Item = listViewItem;
         }
 
@@ -520,29 +518,29 @@ namespace RegCV
             this.openSaveFileDialog.Filter = "CSV (*.csv)|*.csv";
             this.openSaveFileDialog.FilterIndex = 2;
             this.openSaveFileDialog.RestoreDirectory = true;
-            string path2 = string.Empty;
+            string numeFisier = string.Empty;
             if (this.openSaveFileDialog.ShowDialog() != DialogResult.OK)
                 return;
             try
             {
-                path2 = this.openSaveFileDialog.FileName;
+                numeFisier = this.openSaveFileDialog.FileName;
                 // The second argument true opens in append mode, so saving to an existing file
                 // adds a new block after its contents.
-                using (StreamWriter streamWriter = new StreamWriter(path2, true))
+                using (StreamWriter streamWriter = new StreamWriter(numeFisier, true))
                 {
-                    string str = string.Format("Cod participant: {0}\nData/ora (export fisier CV din baza de date): {1}\n\n", (object)globalVar.codParticipant, (object)globalVar.dataExportBD) + "Cod certificat,Data expirare,Stare,Info cota,Data transfer,Proprietar (inainte de transfer)\n";
-                    streamWriter.Write(str);
+                    string antet = string.Format("Cod participant: {0}\nData/ora (export fisier CV din baza de date): {1}\n\n", globalVar.codParticipant, globalVar.dataExportBD) + "Cod certificat,Data expirare,Stare,Info cota,Data transfer,Proprietar (inainte de transfer)\n";
+                    streamWriter.Write(antet);
                     for (int index = 0; index < this.pozElem.Count; ++index)
                     {
-                        globalVar._tagListCV tagListCv1 = globalVar.listCV.ElementAt<globalVar._tagListCV>(this.pozElem.ElementAt<int>(index));
+                        globalVar._tagListCV cv = globalVar.listCV.ElementAt(this.pozElem.ElementAt(index));
                         // Only the state is trimmed. The other fields are written exactly as held in
                         // their char arrays.
-                        string str2 = string.Format("{0},{1},{2},{3},{4},{5}\n", (object)new string(tagListCv1.szCodCertificat), (object)new string(tagListCv1.szDataexp), (object)new string(tagListCv1.szStare).Trim(), (object)new string(tagListCv1.szInfo_cota), (object)new string(tagListCv1.szDatatransf), (object)new string(tagListCv1.szProprietar));
-                        streamWriter.Write(str2);
+                        string linie = string.Format("{0},{1},{2},{3},{4},{5}\n", new string(cv.szCodCertificat), new string(cv.szDataexp), new string(cv.szStare).Trim(), new string(cv.szInfo_cota), new string(cv.szDatatransf), new string(cv.szProprietar));
+                        streamWriter.Write(linie);
                     }
                     streamWriter.Close();
                 }
-                int num1 = (int)MessageBox.Show(string.Format("Certificatele verzi gasite conform criteriilor de cautare selectate au fost salvate in fisierul \"{0}\".", (object)path2), "SUCCES", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(string.Format("Certificatele verzi gasite conform criteriilor de cautare selectate au fost salvate in fisierul \"{0}\".", numeFisier), "SUCCES", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 // Saving is disabled after success, so the same result is not appended twice. A
                 // new search enables it again.
                 this.btnSalvare.Enabled = false;
@@ -550,7 +548,7 @@ namespace RegCV
             }
             catch
             {
-                int num = (int)MessageBox.Show(string.Format("Eroare creare fisier \"{0}\".", (object)Path.GetFileName(path2)), "EROARE CREARE FISIER", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(string.Format("Eroare creare fisier \"{0}\".", Path.GetFileName(numeFisier)), "EROARE CREARE FISIER", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
