@@ -24,12 +24,12 @@ namespace RegCV
     {
         public informCV(string strFileName)
         {
-            var linieCitita_iN = 0;
-            var strParts = new string[50];
-            var strLinieCitita = string.Empty;
+            var nrLinieCitita = 0;
+            string[] strParts;
+            string strLinieCitita;
             // One struct instance is reused for every row. Each field is reassigned before Add, so
             // any field a row leaves unset keeps the previous row's value.
-            var globalVar_tagListCV = new globalVar._tagListCV();
+            var certificat = new globalVar._tagListCV();
 
             using (var srInFile = new StreamReader(strFileName))
             {
@@ -38,98 +38,98 @@ namespace RegCV
                     strLinieCitita = srInFile.ReadLine();
 
                     // Atentie: se stie ce este pe fiecare linie, nu se mai verifica valoarea de pe pozitia 0
-                    if (linieCitita_iN == 0) globalVar.codParticipant = strLinieCitita;
-                    if (linieCitita_iN == 1) globalVar.dataExportBD = strLinieCitita;
+                    if (nrLinieCitita == 0) globalVar.codParticipant = strLinieCitita;
+                    if (nrLinieCitita == 1) globalVar.dataExportBD = strLinieCitita;
 
                     // Incepand cu linia a 3-a (la zero) se inregistreaza datele din fisier in vector
-                    if (linieCitita_iN >= 2)
+                    if (nrLinieCitita >= 2)
                     {
                         // Each data row needs at least six comma-separated fields (code, status,
                         // expiry, quota, owner, transfer date); a shorter row throws
                         // IndexOutOfRange, and that is not caught here.
                         strParts = strLinieCitita.Split(',');
 
-                        globalVar_tagListCV.szCodCertificat = strParts[0].ToCharArray();
+                        certificat.szCodCertificat = strParts[0].ToCharArray();
 
-                        globalVar_tagListCV.szDataexp = strParts[2].ToCharArray();
+                        certificat.szDataexp = strParts[2].ToCharArray();
 
                         try
                         {
                             // Status is a 1-based index into cvStatus, so "1" maps to cvStatus[0].
                             // A non-numeric or out-of-range value falls through to the padded
                             // "N/A" string.
-                            globalVar_tagListCV.szStare = globalVar.cvStatus[System.Convert.ToInt16(strParts[1]) - 1].ToCharArray();
+                            certificat.szStare = globalVar.cvStatus[System.Convert.ToInt16(strParts[1]) - 1].ToCharArray();
                         }
                         catch
                         {
-                            globalVar_tagListCV.szStare = "     N/A     ".ToCharArray();
+                            certificat.szStare = "     N/A     ".ToCharArray();
                         }
 
                         // Quota looks like "7/2023": a prefix of 1-4 gives T1-T4, and 7 gives AN,
                         // followed by the next four characters. Another prefix, or fewer than
                         // four characters after the slash, gives N/A.
-                        if (System.Linq.Enumerable.Contains(strParts[3], '/') && strParts[3].Length >= 6)
+                        if (strParts[3].Contains("/") && strParts[3].Length >= 6)
                         {
-                            globalVar_tagListCV.szInfo_cota = "N/A".ToCharArray();
+                            certificat.szInfo_cota = "N/A".ToCharArray();
 
                             if (strParts[3].Substring(0, 2) == "7/")
                             {
-                                globalVar_tagListCV.szInfo_cota = ("AN-" + strParts[3].Substring(2, 4)).ToCharArray();
+                                certificat.szInfo_cota = ("AN-" + strParts[3].Substring(2, 4)).ToCharArray();
                             }
 
                             if (strParts[3].Substring(0, 2) == "1/")
                             {
-                                globalVar_tagListCV.szInfo_cota = ("T1-" + strParts[3].Substring(2, 4)).ToCharArray();
+                                certificat.szInfo_cota = ("T1-" + strParts[3].Substring(2, 4)).ToCharArray();
                             }
 
                             if (strParts[3].Substring(0, 2) == "2/")
                             {
-                                globalVar_tagListCV.szInfo_cota = ("T2-" + strParts[3].Substring(2, 4)).ToCharArray();
+                                certificat.szInfo_cota = ("T2-" + strParts[3].Substring(2, 4)).ToCharArray();
                             }
 
                             if (strParts[3].Substring(0, 2) == "3/")
                             {
-                                globalVar_tagListCV.szInfo_cota = ("T3-" + strParts[3].Substring(2, 4)).ToCharArray();
+                                certificat.szInfo_cota = ("T3-" + strParts[3].Substring(2, 4)).ToCharArray();
                             }
 
                             if (strParts[3].Substring(0, 2) == "4/")
                             {
-                                globalVar_tagListCV.szInfo_cota = ("T4-" + strParts[3].Substring(2, 4)).ToCharArray();
+                                certificat.szInfo_cota = ("T4-" + strParts[3].Substring(2, 4)).ToCharArray();
                             }
                         }
                         else
                         {
-                            globalVar_tagListCV.szInfo_cota = "N/A".ToCharArray();
+                            certificat.szInfo_cota = "N/A".ToCharArray();
                         }
 
                         // An empty or blank field gives N/A.
                         if (string.IsNullOrWhiteSpace(strParts[4]))
                         {
-                            globalVar_tagListCV.szProprietar = "N/A".ToCharArray();
+                            certificat.szProprietar = "N/A".ToCharArray();
                         }
                         else
                         {
-                            globalVar_tagListCV.szProprietar = strParts[4].ToCharArray();
+                            certificat.szProprietar = strParts[4].ToCharArray();
                         }
 
                         if (string.IsNullOrWhiteSpace(strParts[5]))
                         {
-                            globalVar_tagListCV.szDatatransf = "N/A".ToCharArray();
+                            certificat.szDatatransf = "N/A".ToCharArray();
                         }
                         else
                         {
-                            globalVar_tagListCV.szDatatransf = strParts[5].ToCharArray();
+                            certificat.szDatatransf = strParts[5].ToCharArray();
                         }
 
-                        globalVar.listCV.Add(globalVar_tagListCV);
+                        globalVar.listCV.Add(certificat);
                     }
 
                     // The counter advances for header lines too, so the DoEvents cadence counts
                     // every line read, not only certificates.
-                    linieCitita_iN++;
+                    nrLinieCitita++;
 
                     // Incarca data in GUI (pentru ca fisierul poate contine several milioane de linii)
-                    if (linieCitita_iN % 10000 == 0) { System.Windows.Forms.Application.DoEvents(); }
+                    if (nrLinieCitita % 10000 == 0) { System.Windows.Forms.Application.DoEvents(); }
                 }
             }
         }
