@@ -20,7 +20,6 @@ namespace RegCV
         public void conectareServer(string cerere)
         {
             string sResp = string.Empty;            
-            string returncode = string.Empty;
 
             try
             {                            
@@ -28,7 +27,7 @@ namespace RegCV
                 int iFileLength;
                 int iReceived;
                 string fileName;
-                string[] strParts = new string[10];
+                string[] strParts;
 
                 // Defineste portul utilizat - portul 27100 pentru Registrul CV
                 IPEndPoint endpoint = new IPEndPoint((Dns.GetHostAddresses(globalVar.server))[0], 27100);
@@ -51,10 +50,9 @@ namespace RegCV
                 // Construieste STRING-ul ce va contine cererea ce se va transmite la server
                 // *******************************************************************************
                 // "string cerere" este cerere initiala transmisa catre server: cerere = login, parola, tip schimb, fileName;
-                string sInput = cerere;                
 
                 // Converteste intr-un vector de BYTE sir  ce va contine cererea
-                byte[] sSend = Encoding.ASCII.GetBytes(sInput);
+                byte[] sSend = Encoding.ASCII.GetBytes(cerere);
 
                 // *******************************************************************************               
                 // Trimite cererea la server
@@ -164,7 +162,6 @@ namespace RegCV
                                                 FileInfo fi = new FileInfo(globalVar.numeFisierReceptionat);
                                                 using (FileStream originalFileStream = fi.OpenRead())
                                                 {
-                                                    string currentFileName = fi.FullName;
                                                     using (FileStream decompressedFileStream = System.IO.File.Create(newFileName))
                                                     {
                                                         using (GZipStream decompressionStream = new GZipStream(originalFileStream, CompressionMode.Decompress))
@@ -210,7 +207,6 @@ namespace RegCV
                 
                 // Prelucrari si resetari
                 socket.Close();
-                sResp = string.Empty;                
             }
 
             catch  // Eroare conectare server

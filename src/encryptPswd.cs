@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 
 namespace RegCV
 {
@@ -9,7 +8,6 @@ namespace RegCV
         {
             int bLength = s.Length;
             byte[] lpHash = new byte[8];
-            int j = 0;
             for (int i = 0; i < bLength; i++)
             {
                 byte temp = (byte)s[i];
@@ -17,12 +15,9 @@ namespace RegCV
                 int rotBits = (i >> 3) & 0x07;
                 temp = (byte)(temp << rotBits);
                 temp += (byte)i;
-                lpHash[j % 8] += temp;
-                j++;
+                lpHash[i % 8] += temp;
             }
-            Int64 tmp = BitConverter.ToInt64(lpHash, 0);
-
-            return tmp;
+            return BitConverter.ToInt64(lpHash, 0);
         }
     }
 }
