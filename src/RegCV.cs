@@ -12,8 +12,8 @@ namespace RegCV
         {
             // The shared globals are set up before the form is built, so anything
             // InitializeComponent or the mode dialog reads from globalVar already has values.
-            globalVar globaVariabl = new globalVar();
-            globaVariabl.initData();
+            globalVar globalVariabile = new globalVar();
+            globalVariabile.initData();
             InitializeComponent();     
             var modLucru = new modDeLucru();
             // This is modal and runs inside the constructor. The main form only continues building
@@ -78,8 +78,8 @@ namespace RegCV
             if (openRegCVDataFile.ShowDialog() == DialogResult.OK)
             {
                 globalVar.cvDataInputFileName = openRegCVDataFile.FileName;
-                var myDG_frm_ = new dateGenerale(globalVar.cvDataInputFileName);
-                myDG_frm_.ShowDialog();
+                var dateGeneraleFrm = new dateGenerale(globalVar.cvDataInputFileName);
+                dateGeneraleFrm.ShowDialog();
             }
         }
 
@@ -244,8 +244,8 @@ namespace RegCV
                 // general-data form opens first, then the certificate search.
                 if (globalVar.bFlFisierDG)
                 {
-                    var myDG_frm_ = new dateGenerale(globalVar.numeFisierReceptionat);
-                    myDG_frm_.ShowDialog();
+                    var dateGeneraleFrm = new dateGenerale(globalVar.numeFisierReceptionat);
+                    dateGeneraleFrm.ShowDialog();
                 }
                 if (globalVar.bFlFisierCV)
                 {
@@ -287,9 +287,9 @@ namespace RegCV
                 else
                     Process.Start(myHelpFile);
             }
-            catch (System.ComponentModel.Win32Exception exc_)
+            catch (System.ComponentModel.Win32Exception exc)
             {
-                Console.WriteLine(exc_.Message);
+                Console.WriteLine(exc.Message);
                 MessageBox.Show(String.Format("Fisierul cu manualul (\"{0}\") nu exista sau nu are formatul corespunzator.", myHelpFile), "Fisier HELP", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }

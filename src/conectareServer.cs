@@ -141,7 +141,7 @@ namespace RegCV
     private void butt_continua_Click(object sender, EventArgs e)
     {
       random sirCripta = new random();
-      encryptPswd encryptClientPAssword = new encryptPswd();
+      encryptPswd encryptClientPassword = new encryptPswd();
       conectareClientServer conClientServer = new conectareClientServer();
       string patern = @"^(RO[PF][0-9])";
       string cerere;
@@ -206,7 +206,7 @@ namespace RegCV
               //criptare parola
               globalVar._tagClient.szSircriptare = sirCripta.CreateSirCriptare(20);
               string strTmp = globalVar._tagClient.szParola + globalVar._tagClient.szSircriptare;
-              globalVar._tagClient.szParolacriptata = encryptClientPAssword.hashingString(strTmp.ToCharArray());
+              globalVar._tagClient.szParolacriptata = encryptClientPassword.hashingString(strTmp.ToCharArray());
 
               if (MessageBox.Show(String.Format("Cerere: Schimbare parola de acces\nCod participant: {0}\n" + "Daca datele sunt corecte apasati butonul \"OK\", in caz contrar apasati butonul \"Cancel\".", globalVar.codParticipant), "Schimbare parola", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                 {
@@ -237,7 +237,7 @@ namespace RegCV
               //criptare parola
               globalVar._tagClient.szSircriptare = sirCripta.CreateSirCriptare(20);
               string strTmp = globalVar._tagClient.szParola + globalVar._tagClient.szSircriptare;
-              globalVar._tagClient.szParolacriptata = encryptClientPAssword.hashingString(strTmp.ToCharArray());
+              globalVar._tagClient.szParolacriptata = encryptClientPassword.hashingString(strTmp.ToCharArray());
 
               if (MessageBox.Show(String.Format("Cerere: Date Generale Certificate Verzi\nCod participant: {0}\n" + "Daca datele sunt corecte apasati butonul \"OK\", in caz contrar apasati butonul \"Cancel\".", globalVar.codParticipant), "Date generale CV", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                 {
@@ -268,7 +268,7 @@ namespace RegCV
               //criptare parola
               globalVar._tagClient.szSircriptare = sirCripta.CreateSirCriptare(20);
               string strTmp = globalVar._tagClient.szParola + globalVar._tagClient.szSircriptare;
-              globalVar._tagClient.szParolacriptata = encryptClientPAssword.hashingString(strTmp.ToCharArray());
+              globalVar._tagClient.szParolacriptata = encryptClientPassword.hashingString(strTmp.ToCharArray());
 
               if (MessageBox.Show(String.Format("Cerere: Lista Certificate Verzi\nCod participant: {0}\n" + "Daca datele sunt corecte apasati butonul \"OK\", in caz contrar apasati butonul \"Cancel\".", globalVar.codParticipant), "Lista CV", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                 {
@@ -288,8 +288,8 @@ namespace RegCV
       // Salvarea codului participantului intr-un fisier *.xml 
       if (globalVar.oldPartCode != globalVar.codParticipant && Regex.IsMatch(globalVar.codParticipant, patern) && globalVar.codParticipant.Length == 12)
       {
-        globalVar temp = new globalVar();
-        temp.changePartCode("participantCode", globalVar.codParticipant);
+        globalVar setari = new globalVar();
+        setari.changePartCode("participantCode", globalVar.codParticipant);
         globalVar.oldPartCode = globalVar.codParticipant;
       }
 
