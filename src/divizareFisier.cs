@@ -167,7 +167,6 @@ namespace RegCV
 
         private bool splitCvFile(string cvFileName, int nrFiles, int lastFileSize)
         {
-            string destinationFileName = string.Empty;
             splitFilesDestinationPath = Path.Combine(globalVar.cvDataDirectory, System.DateTime.Now.ToString("dd-MM-yyyy"));
             try
             {
