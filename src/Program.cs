@@ -68,10 +68,9 @@ namespace RegCV
                         // Quota looks like "7/2023": a prefix of 1-4 gives T1-T4, and 7 gives AN,
                         // followed by the next four characters. Another prefix, or fewer than
                         // four characters after the slash, gives N/A.
+                        certificat.szInfo_cota = "N/A".ToCharArray();
                         if (strParts[3].Contains("/") && strParts[3].Length >= 6)
                         {
-                            certificat.szInfo_cota = "N/A".ToCharArray();
-
                             if (strParts[3].Substring(0, 2) == "7/")
                             {
                                 certificat.szInfo_cota = ("AN-" + strParts[3].Substring(2, 4)).ToCharArray();
@@ -96,10 +95,6 @@ namespace RegCV
                             {
                                 certificat.szInfo_cota = ("T4-" + strParts[3].Substring(2, 4)).ToCharArray();
                             }
-                        }
-                        else
-                        {
-                            certificat.szInfo_cota = "N/A".ToCharArray();
                         }
 
                         // An empty or blank field gives N/A.
