@@ -538,7 +538,6 @@ namespace RegCV
                         string linie = string.Format("{0},{1},{2},{3},{4},{5}\n", new string(cv.szCodCertificat), new string(cv.szDataexp), new string(cv.szStare).Trim(), new string(cv.szInfo_cota), new string(cv.szDatatransf), new string(cv.szProprietar));
                         streamWriter.Write(linie);
                     }
-                    streamWriter.Close();
                 }
                 MessageBox.Show(string.Format("Certificatele verzi gasite conform criteriilor de cautare selectate au fost salvate in fisierul \"{0}\".", numeFisier), "SUCCES", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 // Saving is disabled after success, so the same result is not appended twice. A

@@ -243,7 +243,6 @@ namespace RegCV
                                 strSerieCV = tr.ReadLine();
                                 sw.WriteLine(strSerieCV);
                             }
-                            sw.Close();
                         }
                     }
                     catch
@@ -272,7 +271,6 @@ namespace RegCV
                                 strSerieCV = tr.ReadLine();
                                 sw.WriteLine(strSerieCV);
                             }
-                            sw.Close();
                         }
                     }
                     catch
